@@ -1,10 +1,8 @@
 using System.Runtime.CompilerServices;
 using UnityEngine;
 using Il2CppInterop.Runtime;
-using Il2CppInterop.Runtime.Attributes;
 using Il2CppInterop.Runtime.InteropTypes;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
-using Il2CppInterop.Runtime.Runtime;
 
 public partial class TOD_Sky : MonoBehaviour
 {
