@@ -206,7 +206,8 @@ namespace Il2CppInterop.Runtime
             }
             catch (Exception e)
             {
-                exc = il2cpp_object_new((Classes.Find(c => c.Namespace == "System" && c.Name == e.GetType().Name) ?? Classes.Find(c => c.Name == "Exception")).Handle);
+                var klass = GetIl2CppClass("mscorlib.dll", "System", e.GetType().Name);
+                exc = il2cpp_object_new(klass != IntPtr.Zero ? klass : GetIl2CppClass("mscorlib.dll", "System", "Exception"));
                 var message = Alloc(StringClass, StringChars + 2L * e.Message.Length);
                 *(int*)(message + StringLength) = e.Message.Length;
                 e.Message.CopyTo(new Span<char>((void*)(message + StringChars), e.Message.Length));
