@@ -18,16 +18,16 @@ namespace JSON
         [CachedScanResults(RefRangeStart = 612577, RefRangeEnd = 612581, XrefRangeStart = 612577, XrefRangeEnd = 612577, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
         public static unsafe T Pop<T>(this Il2CppSystem.Collections.Generic.List<T> list)
         {
-            IntPtr val;
-            void** ptr = stackalloc void*[1];
-            *ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr(list);
+            IntPtr exception;
+            void** args = stackalloc void*[1];
+            *args = (void*)IL2CPP.Il2CppObjectBaseToPtr(list);
             // Pop is static at runtime, so the instance is IntPtr.Zero and the list is the only
             // argument.
-            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(MethodInfoStoreGeneric_Pop_Public_Static_T_List_1_T_0<T>.Pointer, IntPtr.Zero, ptr, out val);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(MethodInfoStoreGeneric_Pop_Public_Static_T_List_1_T_0<T>.Pointer, IntPtr.Zero, args, out exception);
             // Runs before the result is converted, so a runtime error is thrown rather than
             // returned.
-            Il2CppException.RaiseExceptionIfNecessary(val);
-            return IL2CPP.PointerToValueGeneric<T>(intPtr, false, true);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
+            return IL2CPP.PointerToValueGeneric<T>(result, false, true);
         }
 
         /// <summary>
